@@ -68,5 +68,14 @@ namespace Norvenor
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		[DispId(1610743831)]
 		ILTComponent FindElementByCaptionPath([MarshalAs(UnmanagedType.BStr)][In] string Path);
+
+		/// <summary>
+		/// The analysis that the document shows now.
+		/// </summary>
+		Analysis CurrentAnalysis
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 	}
 }

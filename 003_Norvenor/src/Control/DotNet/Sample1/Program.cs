@@ -39,7 +39,7 @@ namespace Norvenor.Control.DotNet.Sample1
 
                     System.Windows.Forms.Application.EnableVisualStyles();
                     System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-                    System.Windows.Forms.Application.Run(new frmMain());
+                    System.Windows.Forms.Application.Run(new frmMain(norvenorApp));
                 }
                 else
                 {
