@@ -59,7 +59,7 @@ namespace Tests
             Form form = System.Windows.Forms.Application.OpenForms.Cast<Form>().LastOrDefault();
             if (form != null)
             {
-                Console.WriteLine(form.GetType().Name + ": " + form.Text);
+                Console.WriteLine(form.GetType().Name + ": " + form.Text + " [" + string.Join(", ", form.Controls.Cast<Control>().Select(control => control.Text)) + "]");
                 form.Close();
             }
         }

@@ -12,7 +12,7 @@ namespace Tests
         public void Start_registers_the_stand_in_and_runs_the_main_window()
         {
             string output = Child.Run(Child.NewHome(), "start");
-            Assert.Contains("frmMain: Sample1 - Demo.empx", output);
+            Assert.Contains("frmMain: Sample1 - Demo.empx [Options..., Edit classes...]", output);
         }
 
         [Fact]
@@ -25,7 +25,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Option_apply_saves_the_language_and_restarts()
+        public void Option_apply_saves_the_language_and_restarts_the_program_in_it()
         {
             string home = Child.NewHome();
             Child.Run(home, "option", "Deutsch (de-DE)");
@@ -36,6 +36,8 @@ namespace Tests
             Assert.True(File.Exists(Path.Combine(home, "restarted")));
             string config = Directory.GetFiles(home, "user.config", SearchOption.AllDirectories).Single();
             Assert.Contains("<value>de-DE</value>", File.ReadAllText(config));
+
+            Assert.Contains("frmMain: Sample1 - Demo.empx [Optionen..., Klassen bearbeiten...]", Child.Run(home, "start"));
         }
     }
 }
