@@ -14,8 +14,6 @@ using System.Windows.Forms;
 using Norvenor;
 namespace Norvenor
 {
-	[ComVisible(false)]
-	public delegate void LTComponentEvents_ChangedEventHandler(object sender, LTComponentChangedArgs e);
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class LTComponentEvents_SinkHelper : LTComponentEvents

@@ -20,25 +20,21 @@ namespace Norvenor
 	/// receives the map object exactly as the event source sends it.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void SheetEvents_ViewChangedEventHandler(object Map);
+	public delegate void SheetEvents_ViewChangedEventHandler(object Map, EventArgs e);
 	[ComVisible(false)]
-	public delegate void SheetEvents_SelectionChangedEventHandler(object Map);
-	/// <summary>
-	/// graphics is passed by ref, so a handler may replace the Graphics instance that the caller
-	/// sees afterwards.
-	/// </summary>
+	public delegate void SheetEvents_SelectionChangedEventHandler(object Map, EventArgs e);
 	[ComVisible(false)]
-	public delegate void SheetEvents_PaintEventHandler(object Map, ref Graphics graphics);
+	public delegate void SheetEvents_PaintEventHandler(object Map, EventArgs e);
 	[ComVisible(false)]
-	public delegate void SheetEvents_AfterZoomEventHandler(object Map, double zoomFactor);
+	public delegate void SheetEvents_AfterZoomEventHandler(object Map, EventArgs e);
 	[ComVisible(false)]
-	public delegate void SheetEvents_AfterPanEventHandler(object Map, double panX, double panY);
+	public delegate void SheetEvents_AfterPanEventHandler(object Map, EventArgs e);
 	[ComVisible(false)]
-	public delegate void SheetEvents_BeforeSelectionContainerChangedEventHandler(object Map);
+	public delegate void SheetEvents_BeforeSelectionContainerChangedEventHandler(object Map, EventArgs e);
 	[ComVisible(false)]
-	public delegate void SheetEvents_AfterSelectionContainerChangedEventHandler(object Map);
+	public delegate void SheetEvents_AfterSelectionContainerChangedEventHandler(object Map, EventArgs e);
 	[ComVisible(false)]
-	public delegate void SheetEvents_SheetStatusChangedEventHandler(object Map);
+	public delegate void SheetEvents_SheetStatusChangedEventHandler(object Map, SheetStatusChangedEventArgs e);
 	internal sealed partial class SheetEvents_EventProvider : SheetEvents_Event, IDisposable
 	{
 		/// <summary>
