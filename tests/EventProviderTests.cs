@@ -63,6 +63,7 @@ namespace Tests
         [InlineData(typeof(Norvenor._IECtlEvents_Event), "DocumentChanged")]
         [InlineData(typeof(Norvenor.LTComponentEvents_Event), "Changed")]
         [InlineData(typeof(Norvenor.SheetEvents_Event), "AfterZoom")]
+        [InlineData(typeof(Norvenor.WindowlessComponentEvents_Event), "DragDrop")]
         public void Provider_advises_calls_back_unadvises_and_tears_down(Type eventInterface, string eventName)
         {
             var attribute = (ComEventInterfaceAttribute)eventInterface.GetCustomAttributes(typeof(ComEventInterfaceAttribute), false).Single();

@@ -53,4 +53,11 @@ namespace Norvenor
     public interface IDataSource { }
 
     public interface PropertyBag { }
+
+    /// <summary>
+    /// The map preview and map edit controls that IApplication creates.
+    /// </summary>
+    public interface NorveNorCtrl { }
+
+    public interface NorveNorPrv { }
 }

@@ -17,9 +17,9 @@ namespace Norvenor
     /// The teardown of an event provider, as its finalizer runs it: unadvises every sink helper by
     /// its cookie and releases the connection point. Like a finalizer it lets no exception out.
     /// </summary>
-    internal static class EventProviderTeardown
+    public static class EventProviderTeardown
     {
-        internal static void Run(object provider, IConnectionPoint connectionPoint, ArrayList sinkHelpers, Func<object, int> cookie)
+        public static void Run(object provider, IConnectionPoint connectionPoint, ArrayList sinkHelpers, Func<object, int> cookie)
         {
             Monitor.Enter(provider);
             try
@@ -206,12 +206,6 @@ namespace Norvenor
 
     #region _IECtlEvents
 
-    [ComImport, Guid("07AA9438-4153-38F5-A3DD-742343610852"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
-    public interface _IECtlEvents
-    {
-        void DocumentChanged(object a, EventArgs b);
-    }
-
     [ComEventInterface(typeof(_IECtlEvents), typeof(_IECtlEvents_EventProvider)), ComVisible(false)]
     public interface _IECtlEvents_Event
     {
@@ -312,6 +306,114 @@ namespace Norvenor
         ~SheetEvents_EventProvider()
         {
             EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((SheetEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
+    }
+
+    #endregion
+
+    #region WindowlessComponentEvents
+
+    [ComImport, Guid("29CEF417-4AB8-30CA-8B53-951569B00784"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface WindowlessComponentEvents
+    {
+        void Changed(object sender, LTComponentChangedArgs e);
+
+        void Click(object sender, System.Windows.Forms.MouseEventArgs e);
+
+        void MouseDown(object sender, System.Windows.Forms.MouseEventArgs e);
+
+        void MouseUp(object sender, System.Windows.Forms.MouseEventArgs e);
+
+        void MouseHover(object sender, System.Windows.Forms.MouseEventArgs e);
+
+        void MouseEnter(object sender, System.Windows.Forms.MouseEventArgs e);
+
+        void MouseLeave(object sender, IWindowlessComponentEventArgs e);
+
+        void DragOver(object sender, DragDropArgs e);
+
+        void DragDrop(object sender, DragDropArgs e);
+
+        void KeyDown(object sender, System.Windows.Forms.KeyEventArgs e);
+
+        void KeyUp(object sender, System.Windows.Forms.KeyEventArgs e);
+
+        void ViewportChanged(object sender, EventArgs e);
+
+        void LocationChanged(object sender, EventArgs e);
+
+        void MouseMove(object sender, System.Windows.Forms.MouseEventArgs e);
+    }
+
+    [ComEventInterface(typeof(WindowlessComponentEvents), typeof(WindowlessComponentEvents_EventProvider)), ComVisible(false)]
+    public interface WindowlessComponentEvents_Event
+    {
+        event WindowlessComponentEvents_ChangedEventHandler Changed;
+
+        event WindowlessComponentEvents_ClickEventHandler Click;
+
+        event WindowlessComponentEvents_MouseDownEventHandler MouseDown;
+
+        event WindowlessComponentEvents_MouseUpEventHandler MouseUp;
+
+        event WindowlessComponentEvents_MouseHoverEventHandler MouseHover;
+
+        event WindowlessComponentEvents_MouseEnterEventHandler MouseEnter;
+
+        event WindowlessComponentEvents_MouseLeaveEventHandler MouseLeave;
+
+        event WindowlessComponentEvents_DragOverEventHandler DragOver;
+
+        event WindowlessComponentEvents_DragDropEventHandler DragDrop;
+
+        event WindowlessComponentEvents_KeyDownEventHandler KeyDown;
+
+        event WindowlessComponentEvents_KeyUpEventHandler KeyUp;
+
+        event WindowlessComponentEvents_ViewportChangedEventHandler ViewportChanged;
+
+        event WindowlessComponentEvents_LocationChangedEventHandler LocationChanged;
+
+        event WindowlessComponentEvents_MouseMoveEventHandler MouseMove;
+    }
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IWindowlessComponentEventArgs
+    {
+    }
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface DragDropArgs
+    {
+    }
+
+    internal sealed partial class WindowlessComponentEvents_EventProvider
+    {
+        public void Finalize()
+        {
+            EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((WindowlessComponentEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
+    }
+
+    #endregion
+
+    #region _INorveNorCtrlEvents
+
+    [ComImport, Guid("C6901123-220D-41C3-A464-C86A7DBDB625"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _INorveNorCtrlEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_INorveNorCtrlEvents), typeof(_INorveNorCtrlEvents_EventProvider)), ComVisible(false)]
+    public interface _INorveNorCtrlEvents_Event
+    {
+    }
+
+    internal sealed partial class _INorveNorCtrlEvents_EventProvider
+    {
+        public void Finalize()
+        {
+            EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((_INorveNorCtrlEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 

@@ -63,5 +63,19 @@ namespace Norvenor {
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(556), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern NorveNorPrv CreateNorveNorPrv();
+
+		public virtual extern string VersionString
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern DocumentCollection Documents
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
     }
 }
