@@ -48,12 +48,12 @@ namespace Tests
 
         private readonly List<object> received = new List<object>();
 
-        public void Receive<T>(object sender, T args) => this.received.Add(sender);
+        private void Receive<T>(object sender, T args) => this.received.Add(sender);
 
         private Delegate Handler(EventInfo info)
         {
             Type args = info.EventHandlerType.GetMethod("Invoke").GetParameters()[1].ParameterType;
-            return Delegate.CreateDelegate(info.EventHandlerType, this, typeof(EventProviderTests).GetMethod(nameof(Receive)).MakeGenericMethod(args));
+            return Delegate.CreateDelegate(info.EventHandlerType, this, typeof(EventProviderTests).GetMethod(nameof(Receive), BindingFlags.NonPublic | BindingFlags.Instance).MakeGenericMethod(args));
         }
 
         [Theory]

@@ -17,5 +17,8 @@ namespace Norvenor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Type GetType();
+
+        public virtual extern event global::Norvenor.DispApplicationEvents_FindFileEventHandler FindFile;
+        public virtual extern event global::Norvenor.DispApplicationEvents_UnhandledExceptionEventHandler UnhandledException;
     }
 }

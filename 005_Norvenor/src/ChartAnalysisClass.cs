@@ -26,5 +26,13 @@ namespace Norvenor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern IDataSource IAnalysis.GetResultDataSource();
+
+        public virtual extern global::Norvenor.AnalysisClassificationCollection Classifications
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
     }
 }

@@ -74,6 +74,16 @@ namespace Norvenor {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::System.Type GetType();
+
+        public virtual extern global::Norvenor.Analysis CurrentAnalysis
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        public virtual extern event global::Norvenor.DocumentEvents_ChangedEventHandler Changed;
+        public virtual extern event global::Norvenor.DocumentEvents_CurrentSheetChangedEventHandler CurrentSheetChanged;
+        public virtual extern event global::Norvenor.DocumentEvents_ViewStateChangedEventHandler ViewStateChanged;
     }
 
 

@@ -60,6 +60,9 @@ namespace Norvenor {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::System.Type GetType();
+
+        public virtual extern event global::Norvenor.DocumentCollectionEvents_DocumentAddedEventHandler DocumentAdded;
+        public virtual extern event global::Norvenor.DocumentCollectionEvents_DocumentRemovedEventHandler DocumentRemoved;
     }
 
 

@@ -3,7 +3,6 @@ namespace Norvenor {
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	using stdole;
 
 
 	/// <summary>

@@ -13,5 +13,7 @@ namespace Norvenor {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern new System.Type GetType() ;
+
+        public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
     }
 }

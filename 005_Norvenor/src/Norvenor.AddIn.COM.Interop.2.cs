@@ -35,6 +35,8 @@ namespace Norvenor
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		extern void IDataProvider.Refresh();
 		
+
+		public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
 	}
 }
 
@@ -131,6 +133,8 @@ namespace Norvenor
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Type GetType();
+
+		public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
 	}
 }
 
@@ -397,5 +401,7 @@ namespace Norvenor
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Type GetType();
+
+		public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
 	}
 }

@@ -132,5 +132,15 @@ namespace Norvenor
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::System.Type GetType();
+
+        public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
+        public virtual extern event global::Norvenor.SheetEvents_AfterPanEventHandler AfterPan;
+        public virtual extern event global::Norvenor.SheetEvents_AfterSelectionContainerChangedEventHandler AfterSelectionContainerChanged;
+        public virtual extern event global::Norvenor.SheetEvents_AfterZoomEventHandler AfterZoom;
+        public virtual extern event global::Norvenor.SheetEvents_BeforeSelectionContainerChangedEventHandler BeforeSelectionContainerChanged;
+        public virtual extern event global::Norvenor.SheetEvents_PaintEventHandler Paint;
+        public virtual extern event global::Norvenor.SheetEvents_SelectionChangedEventHandler SelectionChanged;
+        public virtual extern event global::Norvenor.SheetEvents_SheetStatusChangedEventHandler SheetStatusChanged;
+        public virtual extern event global::Norvenor.SheetEvents_ViewChangedEventHandler ViewChanged;
     }
 }

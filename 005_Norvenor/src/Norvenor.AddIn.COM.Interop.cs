@@ -54,6 +54,8 @@ namespace Norvenor
          global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | 
          global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void Norvenor.IDataProvider.Refresh();
+
+        public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
     }
     
     /// <summary>
@@ -125,6 +127,14 @@ namespace Norvenor
          global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | 
          global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public new virtual extern global::System.Type GetType();
+
+        public virtual extern global::Norvenor.AnalysisClassificationCollection Classifications
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
     }
 
     /// <summary>
@@ -141,6 +151,25 @@ namespace Norvenor
          global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | 
          global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public new virtual extern global::System.Type GetType();
+
+        public virtual extern object RangeFrom
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
+        public virtual extern object RangeTo
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -168,5 +197,12 @@ namespace Norvenor
          global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | 
          global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public new virtual extern global::System.Type GetType();
+
+        public virtual extern global::Norvenor.AnalysisClassificationClass this[int index]
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
     }
 }

@@ -16,5 +16,7 @@ namespace Norvenor
         // Methods
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Type GetType();
+
+        public virtual extern event global::Norvenor.LTComponentEvents_ChangedEventHandler Changed;
     }
 }
