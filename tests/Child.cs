@@ -30,6 +30,7 @@ namespace Tests
                     NorvenorHost.Start.Main();
                     break;
                 case "main":
+                    dialogsOnly = true;
                     NorvenorHost.Start.Register();
                     var main = new Norvenor.Control.DotNet.Sample1.frmMain(new NorvenorHost.StandInApplication());
                     Console.WriteLine("document: " + ((NorvenorHost.StandInDocument)Field(main, "CurrentDocument")).Filename);
@@ -52,11 +53,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// Whether only modal dialogs are closed, leaving the window that opened them.
+        /// </summary>
+        private static bool dialogsOnly;
+
+        /// <summary>
         /// Reports and closes the topmost open form once its message loop idles.
         /// </summary>
         private static void ReportAndCloseForms(object sender, EventArgs e)
         {
-            Form form = System.Windows.Forms.Application.OpenForms.Cast<Form>().LastOrDefault();
+            Form form = System.Windows.Forms.Application.OpenForms.Cast<Form>().LastOrDefault(f => !dialogsOnly || f.Modal);
             if (form != null)
             {
                 Console.WriteLine(form.GetType().Name + ": " + form.Text + " [" + string.Join(", ", form.Controls.Cast<Control>().Select(control => control.Text)) + "]");
