@@ -17,7 +17,7 @@ namespace NorvenorHost
     [Guid("4BAC5120-55AE-4593-92E1-B4681BD31843")]
     public class StandInApplication : Norvenor.Application
     {
-        public string VersionString => "norvenor 12.0 (stand-in)";
+        public string VersionString => "NorveNor 12.0 (stand-in)";
 
         public DocumentCollection Documents { get; } = new StandInDocumentCollection();
     }

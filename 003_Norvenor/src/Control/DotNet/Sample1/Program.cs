@@ -27,9 +27,9 @@ namespace Norvenor.Control.DotNet.Sample1
             try
             {
                 Norvenor.Application norvenorApp = (Norvenor.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("4BAC5120-55AE-4593-92E1-B4681BD31843")));
-                // The app starts only when the reported version string contains the lowercased
-                // literal; otherwise the start error is shown.
-                if (norvenorApp.VersionString.Contains("NorveNor 12.0".ToLowerInvariant()))
+                // The app starts only when the reported version string contains the literal, both
+                // compared in lower case; otherwise the start error is shown.
+                if (norvenorApp.VersionString.ToLowerInvariant().Contains("NorveNor 12.0".ToLowerInvariant()))
                 {
                     if (!File.Exists(Path.Combine(System.Windows.Forms.Application.StartupPath, "Demo.empx")))
                     {
