@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -94,6 +95,21 @@ namespace Tests
             var error = Assert.Throws<TargetInvocationException>(() => info.RemoveEventHandler(provider, first));
             Assert.IsType<ArgumentException>(error.InnerException);
             Assert.Equal(new[] { 1, 2, 3 }, points.Unadvised);
+
+            // A provider dropped while subscribed is torn down by its finalizer. It is made on a
+            // thread of its own, whose stack Mono's conservative collector then no longer scans.
+            var thread = new Thread(() => Subscribe(attribute, info, points, second));
+            thread.Start();
+            thread.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(new[] { 1, 2, 3, 4 }, points.Unadvised);
+        }
+
+        private static void Subscribe(ComEventInterfaceAttribute attribute, EventInfo info, ConnectionPoints points, Delegate handler)
+        {
+            object provider = Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { points }, null);
+            info.AddEventHandler(provider, handler);
         }
     }
 }

@@ -250,7 +250,7 @@ internal sealed partial class DispApplicationEvents_EventProvider
     {
         // Runs Finalize directly, then GC.SuppressFinalize keeps the garbage collector from
         // calling this object's finalizer afterwards.
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
     }
 }

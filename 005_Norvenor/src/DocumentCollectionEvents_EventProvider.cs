@@ -233,7 +233,7 @@ internal sealed partial class DocumentCollectionEvents_EventProvider
     {
         // Finalize runs now, and GC.SuppressFinalize prevents the garbage collector from calling
         // the finalizer again.
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
     }
 }

@@ -329,7 +329,7 @@ internal sealed partial class DocumentEvents_EventProvider
     {
         // Runs Finalize directly, then GC.SuppressFinalize stops the garbage collector from
         // calling this object's finalizer later.
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
     }
 }

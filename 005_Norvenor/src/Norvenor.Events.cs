@@ -81,7 +81,7 @@ namespace Norvenor
             remove { remove_DocumentRemoved(value); }
         }
 
-        public void Finalize()
+        ~DocumentCollectionEvents_EventProvider()
         {
             EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((DocumentCollectionEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
@@ -140,7 +140,7 @@ namespace Norvenor
             remove { remove_Changed(value); }
         }
 
-        public void Finalize()
+        ~DocumentEvents_EventProvider()
         {
             EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((DocumentEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
@@ -196,7 +196,7 @@ namespace Norvenor
             remove { remove_FindFile(value); }
         }
 
-        public void Finalize()
+        ~DispApplicationEvents_EventProvider()
         {
             EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((DispApplicationEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
@@ -223,7 +223,7 @@ namespace Norvenor
             remove { remove_DocumentChanged(value); }
         }
 
-        public void Finalize()
+        ~_IECtlEvents_EventProvider()
         {
             EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((_IECtlEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
@@ -389,7 +389,7 @@ namespace Norvenor
 
     internal sealed partial class WindowlessComponentEvents_EventProvider
     {
-        public void Finalize()
+        ~WindowlessComponentEvents_EventProvider()
         {
             EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((WindowlessComponentEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
@@ -411,7 +411,7 @@ namespace Norvenor
 
     internal sealed partial class _INorveNorCtrlEvents_EventProvider
     {
-        public void Finalize()
+        ~_INorveNorCtrlEvents_EventProvider()
         {
             EventProviderTeardown.Run(this, m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((_INorveNorCtrlEvents_SinkHelper)sinkHelper).m_dwCookie);
         }

@@ -385,7 +385,7 @@ namespace Norvenor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -140,7 +140,7 @@ internal sealed partial class _IECtlEvents_EventProvider
     {
         // Runs Finalize, then GC.SuppressFinalize stops the garbage collector from calling the
         // finalizer again.
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
     }
 }

@@ -19,7 +19,7 @@ namespace NorveNor_Control
 
 	internal sealed partial class _INorveNorControlEvents_EventProvider
 	{
-		public void Finalize()
+		~_INorveNorControlEvents_EventProvider()
 		{
 			Norvenor.EventProviderTeardown.Run(this, this.m_ConnectionPoint, this.m_aEventSinkHelpers, sinkHelper => ((_INorveNorControlEvents_SinkHelper)sinkHelper).m_dwCookie);
 		}

@@ -7,6 +7,7 @@ namespace NorveNor_Control
 {
 	using System;
 	using System.Collections;
+	using System.Reflection;
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
   
@@ -50,7 +51,7 @@ namespace NorveNor_Control
 
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

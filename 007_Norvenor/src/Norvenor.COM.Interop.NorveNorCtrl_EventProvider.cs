@@ -11,6 +11,7 @@ namespace Norvenor
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;
+    using System.Reflection;
     
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -58,7 +59,7 @@ namespace Norvenor
         {
             // Runs the finalizer's cleanup now, and SuppressFinalize stops the collector from
             // running it a second time.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
