@@ -70,7 +70,7 @@ namespace Tests
             var attribute = (ComEventInterfaceAttribute)eventInterface.GetCustomAttributes(typeof(ComEventInterfaceAttribute), false).Single();
             EventInfo info = eventInterface.GetEvent(eventName);
             var points = new ConnectionPoints();
-            object provider = Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { points }, null);
+            object provider = NewProvider(attribute, points);
             Delegate first = Handler(info), second = Handler(info);
 
             info.AddEventHandler(provider, first);
@@ -90,7 +90,7 @@ namespace Tests
 
             // Unsubscribing the last handler releases the connection point through
             // Marshal.ReleaseComObject, which takes only a real COM object.
-            provider = Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { points }, null);
+            provider = NewProvider(attribute, points);
             info.AddEventHandler(provider, first);
             var error = Assert.Throws<TargetInvocationException>(() => info.RemoveEventHandler(provider, first));
             Assert.IsType<ArgumentException>(error.InnerException);
@@ -98,7 +98,7 @@ namespace Tests
 
             // A provider dropped while subscribed is torn down by its finalizer. It is made on a
             // thread of its own, whose stack Mono's conservative collector then no longer scans.
-            var thread = new Thread(() => Subscribe(attribute, info, points, second));
+            var thread = new Thread(() => info.AddEventHandler(NewProvider(attribute, points), second));
             thread.Start();
             thread.Join();
             GC.Collect();
@@ -106,10 +106,9 @@ namespace Tests
             Assert.Equal(new[] { 1, 2, 3, 4 }, points.Unadvised);
         }
 
-        private static void Subscribe(ComEventInterfaceAttribute attribute, EventInfo info, ConnectionPoints points, Delegate handler)
+        private static object NewProvider(ComEventInterfaceAttribute attribute, ConnectionPoints points)
         {
-            object provider = Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { points }, null);
-            info.AddEventHandler(provider, handler);
+            return Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { points }, null);
         }
     }
 }
