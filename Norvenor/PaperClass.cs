@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-
 namespace Norvenor
 {
 	/// <summary>
@@ -478,91 +477,5 @@ namespace Norvenor
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		extern WindowlessComponentArray IWindowlessComponent.GetAllElementsAtLocation([In][MarshalAs(UnmanagedType.Interface)] PointF pt);
-	}
-
-	/// <summary>
-	/// The engine stores these values by position, starting at 0 for PenAlignment_Center.
-	/// Reordering or inserting members changes the number sent across COM.
-	/// </summary>
-	[Guid("120E5CB8-778E-367F-9EF5-5FF92272DFAB")]
-	public enum PenAlignment
-	{
-		PenAlignment_Center,
-		PenAlignment_Inset,
-		PenAlignment_Outset,
-		PenAlignment_Left,
-		PenAlignment_Right
-	}
-
-	/// <summary>
-	/// COM coclass for pen settings. It declares only GetType; the pen's other members come through
-	/// the IPen and Pen interfaces it implements.
-	/// </summary>
-	[ClassInterface(ClassInterfaceType.None)]
-	[Guid("08DC6383-085E-35C2-9011-81826282D14B")]
-	[ComImport]
-	public class PenClass : IPen, Pen, _BaseObject
-	{
-		/// <summary>
-		/// Hides the inherited GetType for the same reason as on PaperClass.
-		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		public virtual extern Type GetType();
-	}
-
-	/// <summary>
-	/// Ordinal values matter to the engine, with PenType_SolidColor at 0; keep the member order
-	/// unchanged.
-	/// </summary>
-	[Guid("EF30CA8F-56C7-37FB-8820-6D4BB6226989")]
-	public enum PenType
-	{
-		PenType_SolidColor,
-		PenType_HatchFill,
-		PenType_TextureFill,
-		PenType_PathGradient,
-		PenType_LinearGradient
-	}
-
-	/// <summary>
-	/// COM coclass for an editable point list in the engine. Edits must go through its members;
-	/// changing a managed copy of the points does not reach the renderer.
-	/// </summary>
-	[Guid("5D5E6B25-5DBF-3BF5-886A-DDE20523441D")]
-	[ClassInterface(ClassInterfaceType.None)]
-	[ComImport]
-	public class PointArrayClass : IPointArray, PointArray, _BaseObject
-	{
-		//
-		// Summary:
-		//     Remove one point from the point array. Note: Use this method instead of manipulating
-		//     the C# generated array directly, this will have no effect within the Graphics
-		//     Renderer!
-		//
-		// Parameters:
-		//   index:
-		//     Index to remove
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		[DispId(1610743810)]
-		public virtual extern void RemoveAt([In] int index);
-
-
-		//
-		// Summary:
-		//     Appends and returns a new point
-		//
-		// Returns:
-		//     Return value is undefined
-		[return: MarshalAs(UnmanagedType.Interface)]
-		[DispId(1610743811)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		public virtual extern PointF AddNew();
-		/// <summary>
-		/// Hides the inherited GetType for the same reason as on PaperClass.
-		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		public virtual extern Type GetType();
 	}
 }
