@@ -37,10 +37,10 @@ namespace NorveNor_Control
 		private void Init() 
 		{
 			IConnectionPoint aConnectionPoint = null;
-			Guid aGuid;
-			aGuid = new Guid(new byte[] {0x23,0xE1,0x8A,0xA0,0x23,0x06,0x82,0x47,0xAB,0x2F,0xAE,0x7C,0xAE,0x10,0x26,0x73});
-			((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref aGuid, out aConnectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)aConnectionPoint;
+			Guid eventsGuid;
+			eventsGuid = new Guid(new byte[] {0x23,0xE1,0x8A,0xA0,0x23,0x06,0x82,0x47,0xAB,0x2F,0xAE,0x7C,0xAE,0x10,0x26,0x73});
+			((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out aConnectionPoint);
+			this.m_ConnectionPoint = aConnectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		

@@ -34,10 +34,10 @@ internal sealed partial class DispApplicationEvents_EventProvider
         System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
         // Interface identifier of the event interface whose connection point is requested, built
         // from a fixed sixteen-byte array.
-        System.Guid MyGUID = new System.Guid(new byte[] { 116, 31, 129, 251, 70, 53, 214, 49, 149, 127, 248, 217, 198, 223, 124, 201 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref MyGUID, out pConnectionPoint);
+        System.Guid eventsGuid = new System.Guid(new byte[] { 116, 31, 129, 251, 70, 53, 214, 49, 149, 127, 248, 217, 198, 223, 124, 201 });
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out pConnectionPoint);
         // Kept until the last remove releases it and sets the field back to null.
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+        m_ConnectionPoint = pConnectionPoint;
         // A new list every time the connection point is acquired, because the last remove sets the
         // list to null.
         m_aEventSinkHelpers = new ArrayList();
@@ -104,7 +104,7 @@ internal sealed partial class DispApplicationEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_UnhandledExceptionDelegate != null) && (objSink.m_UnhandledExceptionDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_UnhandledExceptionDelegate != null) && (objSink.m_UnhandledExceptionDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // The stored cookie identifies exactly this helper's registration, so
@@ -193,7 +193,7 @@ internal sealed partial class DispApplicationEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_FindFileDelegate != null) && (objSink.m_FindFileDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_FindFileDelegate != null) && (objSink.m_FindFileDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(objSink.m_dwCookie);

@@ -32,9 +32,9 @@ internal sealed partial class DocumentCollectionEvents_EventProvider
         System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
         // Interface identifier of the document-list event interface, passed by reference to
         // FindConnectionPoint.
-        System.Guid MyGUID = new System.Guid(new byte[] { 251, 58, 213, 23, 116, 3, 56, 55, 186, 65, 222, 248, 36, 174, 143, 56 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref MyGUID, out pConnectionPoint);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+        System.Guid eventsGuid = new System.Guid(new byte[] { 251, 58, 213, 23, 116, 3, 56, 55, 186, 65, 222, 248, 36, 174, 143, 56 });
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out pConnectionPoint);
+        m_ConnectionPoint = pConnectionPoint;
         // New list for each acquisition, since the last remove nulls it.
         m_aEventSinkHelpers = new ArrayList();
     }
@@ -97,7 +97,7 @@ internal sealed partial class DocumentCollectionEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_DocumentAddedDelegate != null) && (objSink.m_DocumentAddedDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_DocumentAddedDelegate != null) && (objSink.m_DocumentAddedDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // The cookie saved at add time identifies exactly this registration.
@@ -181,7 +181,7 @@ internal sealed partial class DocumentCollectionEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_DocumentRemovedDelegate != null) && (objSink.m_DocumentRemovedDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_DocumentRemovedDelegate != null) && (objSink.m_DocumentRemovedDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(objSink.m_dwCookie);

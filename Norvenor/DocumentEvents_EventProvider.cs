@@ -34,9 +34,9 @@ internal sealed partial class DocumentEvents_EventProvider
         System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
         // Interface identifier of the document event interface, passed by reference to
         // FindConnectionPoint.
-        System.Guid MyGUID = new System.Guid(new byte[] { 206, 218, 248, 167, 173, 122, 226, 54, 165, 88, 109, 118, 39, 185, 18, 199 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref MyGUID, out pConnectionPoint);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+        System.Guid eventsGuid = new System.Guid(new byte[] { 206, 218, 248, 167, 173, 122, 226, 54, 165, 88, 109, 118, 39, 185, 18, 199 });
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out pConnectionPoint);
+        m_ConnectionPoint = pConnectionPoint;
         // Fresh list for the new connection point; the three events add their helpers to this one
         // list.
         m_aEventSinkHelpers = new ArrayList();
@@ -102,7 +102,7 @@ internal sealed partial class DocumentEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_CurrentSheetChangedDelegate != null) && (objSink.m_CurrentSheetChangedDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_CurrentSheetChangedDelegate != null) && (objSink.m_CurrentSheetChangedDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // Cancels only this helper's registration, identified by the cookie saved
@@ -189,7 +189,7 @@ internal sealed partial class DocumentEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_ViewStateChangedDelegate != null) && (objSink.m_ViewStateChangedDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_ViewStateChangedDelegate != null) && (objSink.m_ViewStateChangedDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // Unadvise comes after RemoveAt, so if it throws the helper is already
@@ -270,7 +270,7 @@ internal sealed partial class DocumentEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_ChangedDelegate != null) && (objSink.m_ChangedDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_ChangedDelegate != null) && (objSink.m_ChangedDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(objSink.m_dwCookie);

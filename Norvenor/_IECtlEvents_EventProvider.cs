@@ -30,9 +30,9 @@ internal sealed partial class _IECtlEvents_EventProvider
     {
         System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
         // Interface identifier of the control event interface.
-        System.Guid MyGUID = new System.Guid(new byte[] { 56, 148, 170, 7, 83, 65, 245, 56, 163, 221, 116, 35, 67, 97, 8, 82 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref MyGUID, out pConnectionPoint);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+        System.Guid eventsGuid = new System.Guid(new byte[] { 56, 148, 170, 7, 83, 65, 245, 56, 163, 221, 116, 35, 67, 97, 8, 82 });
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out pConnectionPoint);
+        m_ConnectionPoint = pConnectionPoint;
         m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -90,7 +90,7 @@ internal sealed partial class _IECtlEvents_EventProvider
 
                     // Find the SinkHelper that exposes the passed delegate, there may be more than one,
                     // but there will only be at most one for each delegate
-                    if ((((objSink.m_DocumentChangedDelegate != null) && (objSink.m_DocumentChangedDelegate.Equals(handler))) ? ((sbyte)(1)) : ((sbyte)(0))) != 0)
+                    if ((objSink.m_DocumentChangedDelegate != null) && (objSink.m_DocumentChangedDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(objSink.m_dwCookie);

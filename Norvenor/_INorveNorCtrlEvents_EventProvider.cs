@@ -45,7 +45,7 @@ namespace Norvenor
             Guid riid = new Guid(new byte[] { 0x23, 0x11, 0x90, 0xc6, 13, 0x22, 0xc3, 0x41, 0xa4, 100, 200, 0x6a, 0x7d, 0xbd, 0xb6, 0x25 });
             ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(
 				ref riid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

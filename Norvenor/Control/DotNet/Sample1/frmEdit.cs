@@ -101,7 +101,7 @@ namespace Norvenor.Control.DotNet.Sample1
             // fails.
             if (Double.TryParse(this.sClass1From.Text, out value))
             {
-                analysisClassificationClass.RangeFrom = Convert.ToDouble(value);
+                analysisClassificationClass.RangeFrom = value;
             }
             else
             {
@@ -140,7 +140,7 @@ namespace Norvenor.Control.DotNet.Sample1
             // bound, and any other text, "..." included, clears it to null.
             if (Double.TryParse(this.sClass5To.Text, out value))
             {
-                analysisClassificationClass.RangeTo = Convert.ToDouble(value);
+                analysisClassificationClass.RangeTo = value;
             }
             else
             {
