@@ -38,12 +38,12 @@ public sealed class DispApplicationEvents_SinkHelper
     /// <summary>
     /// Each of these methods performs the SinkHelper's function of raising an event to a client's WithEvents eventHandler
     /// </summary>
-    public void UnhandledException(object a, UnhandledExceptionArgs b)
+    public void UnhandledException(object sender, UnhandledExceptionArgs e)
     {
         // A null delegate means this helper serves the other event, so the call does nothing.
         if (!(m_UnhandledExceptionDelegate == null))
         {
-            m_UnhandledExceptionDelegate(a, b);
+            m_UnhandledExceptionDelegate(sender, e);
         }
         else
             return;
@@ -54,11 +54,11 @@ public sealed class DispApplicationEvents_SinkHelper
     /// The FindFileArgs object goes to the subscribed handler as received, so anything the handler
     /// sets on it is visible to the caller of this method.
     /// </summary>
-    public void FindFile(object a, FindFileArgs b)
+    public void FindFile(object sender, FindFileArgs e)
     {
         if (!(m_FindFileDelegate == null))
         {
-            m_FindFileDelegate(a, b);
+            m_FindFileDelegate(sender, e);
         }
         else
             return;

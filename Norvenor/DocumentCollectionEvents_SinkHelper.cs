@@ -38,12 +38,12 @@ public sealed class DocumentCollectionEvents_SinkHelper
     /// <summary>
     /// Each of these methods performs the SinkHelper's function of raising an event to a client's WithEvents eventHandler
     /// </summary>
-    public void DocumentAdded(object a, System.EventArgs b)
+    public void DocumentAdded(object sender, System.EventArgs e)
     {
         // A helper made for DocumentRemoved leaves this null, so the call does nothing.
         if (!(m_DocumentAddedDelegate == null))
         {
-            m_DocumentAddedDelegate(a, b);
+            m_DocumentAddedDelegate(sender, e);
         }
         else
             return;
@@ -53,11 +53,11 @@ public sealed class DocumentCollectionEvents_SinkHelper
     /// <summary>
     /// Sender and EventArgs are passed to the handler exactly as the component supplied them.
     /// </summary>
-    public void DocumentRemoved(object a, System.EventArgs b)
+    public void DocumentRemoved(object sender, System.EventArgs e)
     {
         if (!(m_DocumentRemovedDelegate == null))
         {
-            m_DocumentRemovedDelegate(a, b);
+            m_DocumentRemovedDelegate(sender, e);
         }
         else
             return;

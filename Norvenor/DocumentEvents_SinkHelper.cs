@@ -42,38 +42,38 @@ public sealed class DocumentEvents_SinkHelper
     /// <summary>
     /// Each of these methods performs the SinkHelper's function of raising an event to a client's WithEvents eventHandler
     /// </summary>
-    public void CurrentSheetChanged(object a, System.EventArgs b)
+    public void CurrentSheetChanged(object sender, System.EventArgs e)
     {
         // In a helper made for one of the other two events this field is null, so the callback is
         // ignored there.
         if (!(m_CurrentSheetChangedDelegate == null))
         {
-            m_CurrentSheetChangedDelegate(a, b);
+            m_CurrentSheetChangedDelegate(sender, e);
         }
         else
             return;
     }
 
 
-    public void ViewStateChanged(object a, System.EventArgs b)
+    public void ViewStateChanged(object sender, System.EventArgs e)
     {
         // Each of the three methods tests only its own field, so a helper with a different
         // delegate set silently drops this call.
         if (!(m_ViewStateChangedDelegate == null))
         {
-            m_ViewStateChangedDelegate(a, b);
+            m_ViewStateChangedDelegate(sender, e);
         }
         else
             return;
     }
 
 
-    public void Changed(object a, System.EventArgs b)
+    public void Changed(object sender, System.EventArgs e)
     {
         // The sender and EventArgs from the component are passed on unchanged.
         if (!(m_ChangedDelegate == null))
         {
-            m_ChangedDelegate(a, b);
+            m_ChangedDelegate(sender, e);
         }
         else
             return;

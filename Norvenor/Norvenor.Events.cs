@@ -48,9 +48,9 @@ namespace Norvenor
     [ComImport, Guid("17D53AFB-0374-3738-BA41-DEF824AE8F38"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface DocumentCollectionEvents
     {
-        void DocumentAdded(object a, EventArgs b);
+        void DocumentAdded(object sender, EventArgs e);
 
-        void DocumentRemoved(object a, EventArgs b);
+        void DocumentRemoved(object sender, EventArgs e);
     }
 
     [ComEventInterface(typeof(DocumentCollectionEvents), typeof(DocumentCollectionEvents_EventProvider)), ComVisible(false)]
@@ -62,10 +62,10 @@ namespace Norvenor
     }
 
     [ComVisible(false)]
-    public delegate void DocumentCollectionEvents_DocumentAddedEventHandler(object a, EventArgs b);
+    public delegate void DocumentCollectionEvents_DocumentAddedEventHandler(object sender, EventArgs e);
 
     [ComVisible(false)]
-    public delegate void DocumentCollectionEvents_DocumentRemovedEventHandler(object a, EventArgs b);
+    public delegate void DocumentCollectionEvents_DocumentRemovedEventHandler(object sender, EventArgs e);
 
     internal sealed partial class DocumentCollectionEvents_EventProvider
     {
@@ -94,11 +94,11 @@ namespace Norvenor
     [ComImport, Guid("A7F8DACE-7AAD-36E2-A558-6D7627B912C7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface DocumentEvents
     {
-        void CurrentSheetChanged(object a, EventArgs b);
+        void CurrentSheetChanged(object sender, EventArgs e);
 
-        void ViewStateChanged(object a, EventArgs b);
+        void ViewStateChanged(object sender, EventArgs e);
 
-        void Changed(object a, EventArgs b);
+        void Changed(object sender, EventArgs e);
     }
 
     [ComEventInterface(typeof(DocumentEvents), typeof(DocumentEvents_EventProvider)), ComVisible(false)]
@@ -112,13 +112,13 @@ namespace Norvenor
     }
 
     [ComVisible(false)]
-    public delegate void DocumentEvents_CurrentSheetChangedEventHandler(object a, EventArgs b);
+    public delegate void DocumentEvents_CurrentSheetChangedEventHandler(object sender, EventArgs e);
 
     [ComVisible(false)]
-    public delegate void DocumentEvents_ViewStateChangedEventHandler(object a, EventArgs b);
+    public delegate void DocumentEvents_ViewStateChangedEventHandler(object sender, EventArgs e);
 
     [ComVisible(false)]
-    public delegate void DocumentEvents_ChangedEventHandler(object a, EventArgs b);
+    public delegate void DocumentEvents_ChangedEventHandler(object sender, EventArgs e);
 
     internal sealed partial class DocumentEvents_EventProvider
     {
@@ -153,9 +153,9 @@ namespace Norvenor
     [ComImport, Guid("FB811F74-3546-31D6-957F-F8D9C6DF7CC9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface DispApplicationEvents
     {
-        void UnhandledException(object a, UnhandledExceptionArgs b);
+        void UnhandledException(object sender, UnhandledExceptionArgs e);
 
-        void FindFile(object a, FindFileArgs b);
+        void FindFile(object sender, FindFileArgs e);
     }
 
     [ComEventInterface(typeof(DispApplicationEvents), typeof(DispApplicationEvents_EventProvider)), ComVisible(false)]
@@ -167,10 +167,10 @@ namespace Norvenor
     }
 
     [ComVisible(false)]
-    public delegate void DispApplicationEvents_UnhandledExceptionEventHandler(object a, UnhandledExceptionArgs b);
+    public delegate void DispApplicationEvents_UnhandledExceptionEventHandler(object sender, UnhandledExceptionArgs e);
 
     [ComVisible(false)]
-    public delegate void DispApplicationEvents_FindFileEventHandler(object a, FindFileArgs b);
+    public delegate void DispApplicationEvents_FindFileEventHandler(object sender, FindFileArgs e);
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface UnhandledExceptionArgs
@@ -213,7 +213,7 @@ namespace Norvenor
     }
 
     [ComVisible(false)]
-    public delegate void _IECtlEvents_DocumentChangedEventHandler(object a, EventArgs b);
+    public delegate void _IECtlEvents_DocumentChangedEventHandler(object sender, EventArgs e);
 
     internal sealed partial class _IECtlEvents_EventProvider
     {
@@ -259,21 +259,21 @@ namespace Norvenor
     [ComImport, Guid("91B95C31-9B7D-34BD-9470-1A267B1F5CC5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface SheetEvents
     {
-        void ViewChanged(object a, EventArgs b);
+        void ViewChanged(object sender, EventArgs e);
 
-        void SelectionChanged(object a, EventArgs b);
+        void SelectionChanged(object sender, EventArgs e);
 
-        void Paint(object a, EventArgs b);
+        void Paint(object sender, EventArgs e);
 
-        void AfterZoom(object a, EventArgs b);
+        void AfterZoom(object sender, EventArgs e);
 
-        void AfterPan(object a, EventArgs b);
+        void AfterPan(object sender, EventArgs e);
 
-        void BeforeSelectionContainerChanged(object a, EventArgs b);
+        void BeforeSelectionContainerChanged(object sender, EventArgs e);
 
-        void AfterSelectionContainerChanged(object a, EventArgs b);
+        void AfterSelectionContainerChanged(object sender, EventArgs e);
 
-        void SheetStatusChanged(object a, SheetStatusChangedEventArgs b);
+        void SheetStatusChanged(object sender, SheetStatusChangedEventArgs e);
     }
 
     [ComEventInterface(typeof(SheetEvents), typeof(SheetEvents_EventProvider)), ComVisible(false)]

@@ -63,23 +63,23 @@ public sealed class SheetEvents_SinkHelper
     /// <summary>
     /// Each of these methods performs the SinkHelper's function of raising an event to a client's WithEvents eventHandler
     /// </summary>
-    public void ViewChanged(object a, System.EventArgs b)
+    public void ViewChanged(object sender, System.EventArgs e)
     {
         // Null means no one handles view changes through this helper, and the callback is dropped.
         if (!(m_ViewChangedDelegate == null))
         {
-            m_ViewChangedDelegate(a, b);
+            m_ViewChangedDelegate(sender, e);
         }
         else
             return;
     }
 
 
-    public void SelectionChanged(object a, System.EventArgs b)
+    public void SelectionChanged(object sender, System.EventArgs e)
     {
         if (!(m_SelectionChangedDelegate == null))
         {
-            m_SelectionChangedDelegate(a, b);
+            m_SelectionChangedDelegate(sender, e);
         }
         else
             return;
@@ -90,11 +90,11 @@ public sealed class SheetEvents_SinkHelper
     /// The delegate runs synchronously inside the component's call, so a slow Paint handler delays
     /// that call's return.
     /// </summary>
-    public void Paint(object a, System.EventArgs b)
+    public void Paint(object sender, System.EventArgs e)
     {
         if (!(m_PaintDelegate == null))
         {
-            m_PaintDelegate(a, b);
+            m_PaintDelegate(sender, e);
         }
         else
             return;
@@ -104,22 +104,22 @@ public sealed class SheetEvents_SinkHelper
     /// <summary>
     /// AfterZoom and AfterPan are separate fields; setting one does not forward the other.
     /// </summary>
-    public void AfterZoom(object a, System.EventArgs b)
+    public void AfterZoom(object sender, System.EventArgs e)
     {
         if (!(m_AfterZoomDelegate == null))
         {
-            m_AfterZoomDelegate(a, b);
+            m_AfterZoomDelegate(sender, e);
         }
         else
             return;
     }
 
 
-    public void AfterPan(object a, System.EventArgs b)
+    public void AfterPan(object sender, System.EventArgs e)
     {
         if (!(m_AfterPanDelegate == null))
         {
-            m_AfterPanDelegate(a, b);
+            m_AfterPanDelegate(sender, e);
         }
         else
             return;
@@ -130,22 +130,22 @@ public sealed class SheetEvents_SinkHelper
     /// Before and after container changes use separate delegates; a helper with only one set drops
     /// the other callback.
     /// </summary>
-    public void BeforeSelectionContainerChanged(object a, System.EventArgs b)
+    public void BeforeSelectionContainerChanged(object sender, System.EventArgs e)
     {
         if (!(m_BeforeSelectionContainerChangedDelegate == null))
         {
-            m_BeforeSelectionContainerChangedDelegate(a, b);
+            m_BeforeSelectionContainerChangedDelegate(sender, e);
         }
         else
             return;
     }
 
 
-    public void AfterSelectionContainerChanged(object a, System.EventArgs b)
+    public void AfterSelectionContainerChanged(object sender, System.EventArgs e)
     {
         if (!(m_AfterSelectionContainerChangedDelegate == null))
         {
-            m_AfterSelectionContainerChangedDelegate(a, b);
+            m_AfterSelectionContainerChangedDelegate(sender, e);
         }
         else
             return;
@@ -156,11 +156,11 @@ public sealed class SheetEvents_SinkHelper
     /// The one callback here with a specific argument type; b reaches the handler as
     /// SheetStatusChangedEventArgs.
     /// </summary>
-    public void SheetStatusChanged(object a, SheetStatusChangedEventArgs b)
+    public void SheetStatusChanged(object sender, SheetStatusChangedEventArgs e)
     {
         if (!(m_SheetStatusChangedDelegate == null))
         {
-            m_SheetStatusChangedDelegate(a, b);
+            m_SheetStatusChangedDelegate(sender, e);
         }
         else
             return;

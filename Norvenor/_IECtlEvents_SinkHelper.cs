@@ -32,7 +32,7 @@ public sealed class _IECtlEvents_SinkHelper
     /// <summary>
     /// Each of these methods performs the SinkHelper's function of raising an event to a client's WithEvents eventHandler
     /// </summary>
-    public void DocumentChanged(object a, System.EventArgs b)
+    public void DocumentChanged(object sender, System.EventArgs e)
     {
         // Null until the provider assigns a handler after Advise; a callback arriving before then
         // does nothing.
@@ -40,7 +40,7 @@ public sealed class _IECtlEvents_SinkHelper
         {
             // The sender and EventArgs from the component are passed on unchanged, and the handler
             // runs before this method returns.
-            m_DocumentChangedDelegate(a, b);
+            m_DocumentChangedDelegate(sender, e);
         }
         else
             return;
